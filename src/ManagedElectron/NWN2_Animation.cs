@@ -3,7 +3,7 @@ namespace ManagedElectron
 	using System.Drawing.Design;
 	using System.ComponentModel;
 
-	using TORMERENLocalization;
+	using OEILocalization;
 
 	
 	/// <summary>

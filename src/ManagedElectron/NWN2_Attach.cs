@@ -3,7 +3,7 @@ namespace ManagedElectron
 	using System.Drawing.Design;
 	using System.ComponentModel;
 
-	using TORMERENLocalization;
+	using OEILocalization;
 	
 	/// <summary>
 	/// Two numbering ranges share this enum. Body attachment points run 0 to 28, and item hooks

@@ -3,7 +3,7 @@ namespace ManagedElectron
 	using System.Drawing.Design;
 	using System.ComponentModel;
 
-	using TORMERENLocalization;
+	using OEILocalization;
 
 	/// <summary>
 	/// Values start at 1, not 0, so a default-initialised field of this type holds no named member.

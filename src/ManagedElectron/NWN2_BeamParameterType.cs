@@ -2,7 +2,7 @@ namespace ManagedElectron
 {
 	using System.Drawing.Design;
 
-	using TORMERENLocalization;
+	using OEILocalization;
 
 	/// <summary>
 	/// No explicit values are given, so the numbers come from order, starting at 0. Reordering or

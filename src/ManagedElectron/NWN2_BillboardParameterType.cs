@@ -2,7 +2,7 @@ namespace ManagedElectron
 {
 	using System.Drawing.Design;
 
-	using TORMERENLocalization;
+	using OEILocalization;
 
 	/// <summary>
 	/// Values come from declaration order, starting at 0. Member names overlap the beam parameter

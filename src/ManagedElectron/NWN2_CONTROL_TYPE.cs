@@ -3,7 +3,7 @@ namespace ManagedElectron
 	using System.Drawing.Design;
 	using System.ComponentModel;
 
-	using TORMERENLocalization;
+	using OEILocalization;
 
 	/// <summary>
 	/// Values 0 to 2 are explicit because stored data holds the number.

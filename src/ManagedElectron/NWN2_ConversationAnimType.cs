@@ -3,7 +3,7 @@ namespace ManagedElectron
 	using System.Drawing.Design;
 	using System.ComponentModel;
 
-	using TORMERENLocalization;
+	using OEILocalization;
 	
 	/// <summary>
 	/// A subset of NWN2_AnimType, with every value copied from it, so a cast between the two keeps
