@@ -20,7 +20,7 @@ namespace OEILocalization.Tests
     /// </summary>
     public class GridEntry : ITypeDescriptorContext, IWindowsFormsEditorService
     {
-        public Func<ListBox, string> Pick = list => null;
+        public string Pick;
         public ListBox Shown;
         public bool Closed;
 
@@ -40,9 +40,8 @@ namespace OEILocalization.Tests
         public void DropDownControl(Control control)
         {
             Shown = (ListBox)control;
-            string label = Pick(Shown);
-            if (label != null)
-                Shown.SelectedItem = label;
+            if (Pick != null)
+                Shown.SelectedItem = Pick;
         }
 
         public void CloseDropDown() { Closed = true; }
@@ -62,7 +61,7 @@ namespace OEILocalization.Tests
         [Fact]
         public void DropsDownTheLabelsAndReturnsThePick()
         {
-            GridEntry entry = new GridEntry("Anim") { Pick = list => "Wave" };
+            GridEntry entry = new GridEntry("Anim") { Pick = "Wave" };
             object picked = Edit(entry, NWN2_AnimType.ANIMTYPE_YAWN);
             Assert.Equal(NWN2_AnimType.ANIMTYPE_WAVE, picked);
             Assert.True(entry.Closed);
